@@ -19,6 +19,13 @@ namespace Drżenie
 
 			// Set our view from the "main" layout resource
 			SetContentView(Resource.Layout.Main);
+
+			seekBar = FindViewById<SeekBar>(Resource.Id.seekBar);
+			button1 = FindViewById<Button>(Resource.Id.button1);
+			button2 = FindViewById<Button>(Resource.Id.button2);
+			wibrator = (Vibrator)GetSystemService(VibratorService);
+			button1.Click += delegate { wibrator.Vibrate(seekBar.Progress); };
+			button2.Click += delegate { wibrator.Cancel(); };
 		}
 	}
 }
